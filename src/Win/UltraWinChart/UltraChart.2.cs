@@ -9,25 +9,17 @@ namespace Infragistics.Win.UltraWinChart
     using System.Drawing.Printing;
     using System.Drawing;
     using Infragistics.UltraChart.Shared.Styles;
-    using Infragistics.UltraChart.Core.Layout;
-    using Infragistics.UltraChart.Shared.Events;
     using Infragistics.UltraChart.Core.Primitives;
     using System.Security.Permissions;
     using Infragistics.UltraChart.Resources;
     using Infragistics.UltraChart.Resources.Appearance;
     using Infragistics.UltraChart.Core;
     using Infragistics.UltraChart.Core.Layers;
-    using Infragistics.UltraChart.Core.Render;
-    using Infragistics.UltraChart.Core.Events;
-    using Infragistics.UltraChart.Core.Data;
-    using Infragistics.UltraChart.Core.Interpolating;
     using System.Drawing.Drawing2D;
-    using Infragistics.UltraChart.Shared.Styles.ColorModel;
     using System.Drawing.Imaging;
     using System.Security;
     using System.Windows.Forms.Design;
     using Infragistics.Win.UltraWinChart.WinChartHelper.Shared;
-    using Infragistics.UltraChart.Core.Grouping;
 
     /// <summary>
     ///     <para>Displays 2D or 3D charts.</para>
@@ -40,6 +32,20 @@ namespace Infragistics.Win.UltraWinChart
 #endif
         , IUltraLicensedComponent
     {
+        #region Private Members
+
+        private SmoothingMode _SmoothingMode = SmoothingMode.AntiAlias;
+
+        #endregion Private Members
+
+        /// <summary>
+        /// Repaints the layers of the chart.
+        /// </summary>
+        protected void InvalidateLayers()
+        {
+            ((IChartComponent)this).Invalidate(CacheLevel.LayerLevelCache);
+        }
+
         #region Properties
 
         #region SmoothingMode

@@ -7,19 +7,8 @@ using System.Runtime.Serialization.Formatters;
 using Infragistics.UltraChart.Shared.Styles;
 using Infragistics.UltraChart.Resources;
 using Infragistics.UltraChart.Resources.Appearance;
-using Infragistics.UltraChart.Core.Data;
-using Infragistics.UltraChart.Core.Render;
-using Infragistics.UltraChart.Core.Layout;
-using Infragistics.UltraChart.Core.Services;
-using Infragistics.UltraChart.Core.Serializers;
 using Infragistics.UltraChart.Core.Primitives;
-using Infragistics.UltraChart.Services;
-using Infragistics.UltraChart.Core.Util;
 using Infragistics.UltraChart.Data;
-using Infragistics.UltraChart.Layout;
-using Infragistics.UltraChart.Resources.Serializers;
-using Infragistics.UltraChart.Shared.Serializers;
-using Infragistics.UltraChart.Shared.Styles.PresetStyles;
 
 namespace Infragistics.Win.UltraWinChart
 {
@@ -31,6 +20,82 @@ namespace Infragistics.Win.UltraWinChart
 	/// </summary>
 	public partial class UltraChart : UserControl, IChartComponent, ISupportInitialize, WinChartHelper.ISupportPresetSerialization, WinChartHelper.Shared.IUltraLicensedComponent
 	{
+		#region Private Members
+
+		private ColorAppearance colorAppearance;
+		private ChartGridAppearance gridAppearance;
+		private StackAppearance stackAppearance;
+		private ChartTypeAppearance[] chartTypeAppearance;
+		private bool initializing;
+
+		#endregion //Private Members
+
+		#region Constructor
+
+		/// <summary>
+		/// Constructor: creates the default appearances, each given this chart.
+		/// </summary>
+		public UltraChart()
+		{
+			this.colorAppearance = new ColorAppearance(this);
+			this.gridAppearance = new ChartGridAppearance(this);
+			this.stackAppearance = new StackAppearance(this);
+			this.chartTypeAppearance = new ChartTypeAppearance[Enum.GetValues(typeof(ChartType)).Length];
+			this.ResetLineChart();
+			this.ResetProbabilityChart();
+			this.ResetScatterChart();
+			this.ResetPieChart();
+			this.ResetDoughnutChart();
+			this.ResetSplineChart();
+			this.ResetSplineAreaChart();
+			this.ResetRadarChart();
+			this.ResetBarChart();
+			this.ResetBarChart3D();
+			this.ResetColumnChart();
+			this.ResetGanttChart();
+			this.ResetColumnChart3D();
+			this.ResetAreaChart();
+			this.ResetHeatMapChart();
+			this.ResetScatterLineChart();
+		}
+
+		#endregion //Constructor
+
+		#region IChartComponent
+
+		/// <summary>
+		/// Repaints the chart after a change, unless it is between <see cref="BeginInit"/> and <see cref="EndInit"/>.
+		/// </summary>
+		/// <param name="level">The cache that is out of date</param>
+		void IChartComponent.Invalidate(CacheLevel level)
+		{
+			if (!this.initializing)
+				this.Invalidate();
+		}
+
+		#endregion //IChartComponent
+
+		#region ISupportInitialize
+
+		/// <summary>
+		/// Starts the initialization: changes do not repaint the chart until <see cref="EndInit"/>.
+		/// </summary>
+		public void BeginInit()
+		{
+			this.initializing = true;
+		}
+
+		/// <summary>
+		/// Ends the initialization and repaints the chart.
+		/// </summary>
+		public void EndInit()
+		{
+			this.initializing = false;
+			this.Invalidate();
+		}
+
+		#endregion //ISupportInitialize
+
 		#region ColorModel
 
 		/// <summary>
