@@ -1,4 +1,5 @@
 using System.Collections.ObjectModel;
+using System.Collections.Specialized;
 using Infragistics.UltraChart.Resources;
 
 namespace Infragistics.UltraChart.Data.Series
@@ -6,7 +7,7 @@ namespace Infragistics.UltraChart.Data.Series
 	/// <summary>
 	/// The collection of <see cref="ChartSeries"/> of a composite chart; a change to it repaints its chart.
 	/// </summary>
-	public class SeriesCollection : Collection<ChartSeries>
+	public class SeriesCollection : ObservableCollection<ChartSeries>
 	{
 		#region Private Members
 
@@ -36,48 +37,13 @@ namespace Infragistics.UltraChart.Data.Series
 			this.component = component;
 		}
 
-		#region Collection overrides
-
 		/// <summary>
-		/// Inserts an item and repaints the chart.
+		/// Raises the CollectionChanged event and repaints the chart.
 		/// </summary>
-		protected override void InsertItem(int index, ChartSeries item)
+		/// <param name="e">What changed</param>
+		protected override void OnCollectionChanged(NotifyCollectionChangedEventArgs e)
 		{
-			base.InsertItem(index, item);
-			this.Invalidate();
-		}
-
-		/// <summary>
-		/// Replaces an item and repaints the chart.
-		/// </summary>
-		protected override void SetItem(int index, ChartSeries item)
-		{
-			base.SetItem(index, item);
-			this.Invalidate();
-		}
-
-		/// <summary>
-		/// Removes an item and repaints the chart.
-		/// </summary>
-		protected override void RemoveItem(int index)
-		{
-			base.RemoveItem(index);
-			this.Invalidate();
-		}
-
-		/// <summary>
-		/// Removes all items and repaints the chart.
-		/// </summary>
-		protected override void ClearItems()
-		{
-			base.ClearItems();
-			this.Invalidate();
-		}
-
-		#endregion //Collection overrides
-
-		private void Invalidate()
-		{
+			base.OnCollectionChanged(e);
 			if (this.component != null)
 				this.component.Invalidate(CacheLevel.LayerLevelCache);
 		}

@@ -1,11 +1,12 @@
 using System.Collections.ObjectModel;
+using System.Collections.Specialized;
 
 namespace Infragistics.UltraChart.Resources.Appearance
 {
 	/// <summary>
 	/// The collection of <see cref="CompositeLegend"/> of a composite chart; a change to it repaints its chart.
 	/// </summary>
-	public class CompositeLegendCollection : Collection<CompositeLegend>
+	public class CompositeLegendCollection : ObservableCollection<CompositeLegend>
 	{
 		#region Private Members
 
@@ -35,48 +36,13 @@ namespace Infragistics.UltraChart.Resources.Appearance
 			this.component = component;
 		}
 
-		#region Collection overrides
-
 		/// <summary>
-		/// Inserts an item and repaints the chart.
+		/// Raises the CollectionChanged event and repaints the chart.
 		/// </summary>
-		protected override void InsertItem(int index, CompositeLegend item)
+		/// <param name="e">What changed</param>
+		protected override void OnCollectionChanged(NotifyCollectionChangedEventArgs e)
 		{
-			base.InsertItem(index, item);
-			this.Invalidate();
-		}
-
-		/// <summary>
-		/// Replaces an item and repaints the chart.
-		/// </summary>
-		protected override void SetItem(int index, CompositeLegend item)
-		{
-			base.SetItem(index, item);
-			this.Invalidate();
-		}
-
-		/// <summary>
-		/// Removes an item and repaints the chart.
-		/// </summary>
-		protected override void RemoveItem(int index)
-		{
-			base.RemoveItem(index);
-			this.Invalidate();
-		}
-
-		/// <summary>
-		/// Removes all items and repaints the chart.
-		/// </summary>
-		protected override void ClearItems()
-		{
-			base.ClearItems();
-			this.Invalidate();
-		}
-
-		#endregion //Collection overrides
-
-		private void Invalidate()
-		{
+			base.OnCollectionChanged(e);
 			if (this.component != null)
 				this.component.Invalidate(CacheLevel.LayerLevelCache);
 		}
