@@ -24,13 +24,7 @@ namespace Infragistics.Win.UltraWinChart
     /// <summary>
     ///     <para>Displays 2D or 3D charts.</para>
     /// </summary>
-    public partial class UltraChart : UserControl, IChartComponent, ISupportInitialize,
-#if DEBUG
-        ISupportPresetSerialization
-#else
-        Infragistics.Win.UltraWinChart.WinChartHelper.ISupportPresetSerialization
-#endif
-        , IUltraLicensedComponent
+    public partial class UltraChart : UserControl, IChartComponent, ISupportInitialize, ISupportPresetSerialization, IUltraLicensedComponent
     {
         #region Private Members
 
