@@ -149,7 +149,7 @@ namespace Infragistics.Win.UltraWinChart
 		/// Gets/Sets the Axis of an UltraChart.  It controls the appearance of the axes 
 		///    associated with the visual elements that are drawn in the UltraChart.
 		/// </summary>
-		[Editor("Infragistics.UltraChart.Resources.Editor.GridEditor, Fensarix.Win.UltraChart.v17.2.Design, Version=17.2.20172.2115, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(System.Drawing.Design.UITypeEditor))]
+		[Editor("Infragistics.UltraChart.Resources.Editor.GridEditor, " + AssemblyRef.ChartDesignDll, typeof(System.Drawing.Design.UITypeEditor))]
 		[TypeConverter(typeof(ExpandableObjectConverter))]
 		[LocalizedCategory("Win_SR_1")]
 		[PersistenceMode(PersistenceMode.InnerProperty)]

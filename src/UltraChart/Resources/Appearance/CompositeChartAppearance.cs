@@ -47,7 +47,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
         /// <summary>
         /// Gets the collection of series for the <b>Chart</b>
         /// </summary>
-        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesCollectionEditor, Fensarix.Win.UltraChart.v17.2.Design, Version=17.2.20172.2115, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(System.Drawing.Design.UITypeEditor))]
+        [Editor("Infragistics.UltraChart.Resources.Editor.SeriesCollectionEditor, " + Infragistics.Win.UltraWinChart.AssemblyRef.ChartDesignDll, typeof(System.Drawing.Design.UITypeEditor))]
         [NotifyParentProperty(true)]
         [PersistenceMode(PersistenceMode.InnerProperty)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -103,7 +103,7 @@ namespace Infragistics.UltraChart.Resources.Appearance
         /// <summary>
         /// Gets the collection of <see cref="Infragistics.UltraChart.Core.Layers.ChartLayerBase"/> for the <b>Chart</b>
         /// </summary>
-        [Editor("Infragistics.UltraChart.Resources.Editor.ChartLayerCollectionEditor, Fensarix.Win.UltraChart.v17.2.Design, Version=17.2.20172.2115, Culture=neutral, PublicKeyToken=7dd5c3163f2cd0cb", typeof(System.Drawing.Design.UITypeEditor))]
+        [Editor("Infragistics.UltraChart.Resources.Editor.ChartLayerCollectionEditor, " + Infragistics.Win.UltraWinChart.AssemblyRef.ChartDesignDll, typeof(System.Drawing.Design.UITypeEditor))]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         [PersistenceMode(PersistenceMode.InnerProperty)]
         [LocalizedDescription("SR_20053_6")]
